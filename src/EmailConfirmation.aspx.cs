@@ -33,7 +33,7 @@ namespace AlraLia.DNN.Modules {
         private void SetFullName() {
             // A missing session entry falls back to the generic greeting; an empty string stored
             // there is shown as is.
-            if ((Session["emailConfirmationFullName"] != null)) {
+            if (Session["emailConfirmationFullName"] != null) {
                 FullName = Session["emailConfirmationFullName"].ToString();
             }
             else {
